@@ -108,6 +108,14 @@ namespace PowerShellProTools.Host
 
         #endregion
 
+        public static void ShowLicenseDialog()
+        {
+            using (var dialog = new LicenseDialog())
+            {
+                dialog.ShowDialog();
+            }
+        }
+
         public LicenseTerms InstallLicense(string licenseText)
         {
             // An empty string is also rejected here, under the same argument exception.

@@ -9,7 +9,7 @@ using Microsoft.VisualStudio.Shell.Interop;
 using System.ComponentModel.Design;
 using System.IO;
 using System.Reflection;
-using PowerShellToolsPro.Licensing;
+using PowerShellProTools.Host;
 
 namespace PowerShellToolsPro.Commands
 {
@@ -147,9 +147,9 @@ namespace PowerShellToolsPro.Commands
         {
             DTE2 dte = (DTE2)Package.GetGlobalService(typeof(SDTE));
 
-            // A missing license (None) enables the command just like a valid one; any other status
-            // disables it.
-            bool enabled = _licenseManager.GetInstalledLicenseStatus() == LicenseStatus.Valid || _licenseManager.GetInstalledLicenseStatus() == LicenseStatus.None;
+            // No license installed (Unlicensed) enables the command just like a licensed one; any
+            // other status disables it.
+            bool enabled = _licenseManager.GetInstalledLicenseStatus() == LicenseStatus.Licensed || _licenseManager.GetInstalledLicenseStatus() == LicenseStatus.Unlicensed;
 
             // The command requires exactly one selected item whose project is a .pssproj, and the
             // debugger in design mode.

@@ -1,5 +1,5 @@
 using Microsoft.VisualStudio.Shell;
-using PowerShellToolsPro.Licensing;
+using PowerShellProTools.Host;
 using System;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Design;
