@@ -58,14 +58,6 @@ namespace PowerShellTools.Common.ServiceManagement.DebuggingContract
         public int Column { get; }
     }
 
-    public enum BreakpointUpdateType
-    {
-        Set,
-        Removed,
-        Enabled,
-        Disabled
-    }
-
     public class DebuggerBreakpointUpdatedEventArgs : EventArgs
     {
         public DebuggerBreakpointUpdatedEventArgs(PowerShellBreakpoint breakpoint, BreakpointUpdateType updateType)
