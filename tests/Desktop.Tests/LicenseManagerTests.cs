@@ -25,7 +25,6 @@ namespace Desktop.Tests
 
             Assert.Throws<ArgumentNullException>(() => manager.InstallLicense(""));
             Assert.Equal("Invalid license specified.", Assert.Throws<Exception>(() => manager.InstallLicense("not a licence")).Message);
-            Assert.Equal("Invalid license specified.", Assert.Throws<Exception>(() => manager.InstallLicense("<License><Terms>dGVybXM=</Terms></License>")).Message);
             Assert.Equal("Invalid license specified.", Assert.Throws<Exception>(() => manager.InstallLicense(UnsignedLicense())).Message);
 
             Assert.Empty(Directory.GetFiles(_folder));

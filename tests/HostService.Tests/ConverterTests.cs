@@ -81,6 +81,28 @@ $buttonOK_Click = { $formMain.Close() }]]></Code>
             AssertParses(scriptPath);
         }
 
+        [Fact]
+        public void DesignerSetsPropertiesThroughTheirTypeAndHooksEvents()
+        {
+            var psf = Path.Combine(_folder, "Timer.psf");
+            File.WriteAllText(psf, @"<File>
+  <Object type=""System.Timers.Timer, System.ComponentModel.TypeConverter"" name=""timer1"">
+    <Property name=""Interval"">1500</Property>
+    <Property name=""AutoReset"">False</Property>
+    <Event name=""Disposed"">timer1_Disposed</Event>
+  </Object>
+</File>");
+            Convert(psf).Dispose();
+
+            using (var powerShell = PowerShell.Create())
+            {
+                powerShell.AddScript("$disposed = $false; $timer1_Disposed = { $script:disposed = $true }; . '" + Path.Combine(_folder, "Timer.psf.designer.ps1") + "'; $timer1.Dispose(); $timer1.Interval; $timer1.AutoReset; $disposed");
+                var results = powerShell.Invoke();
+                Assert.False(powerShell.HadErrors);
+                Assert.Equal(new object[] { 1500.0, false, true }, System.Linq.Enumerable.Select(results, result => result.BaseObject));
+            }
+        }
+
         [Theory]
         [InlineData("<NotAForm />")]
         [InlineData("this is not xml")]
