@@ -18,14 +18,8 @@ namespace PowerShellTools.ToolWindows
 
             var commandService = (OleMenuCommandService)await package.GetServiceAsync(typeof(IMenuCommandService));
             commandService.AddCommand(new MenuCommand((sender, args) =>
-                package.JoinableTaskFactory.RunAsync(async () =>
-                {
-                    var window = await package.ShowToolWindowAsync(toolWindowType, 0, true, package.DisposalToken);
-                    if (window?.Frame == null)
-                    {
-                        throw new NotSupportedException("Cannot create tool window");
-                    }
-                }), new CommandID(CommandSet, commandId)));
+                package.JoinableTaskFactory.RunAsync(() => package.ShowToolWindowAsync(toolWindowType, 0, true, package.DisposalToken)),
+                new CommandID(CommandSet, commandId)));
         }
     }
 }
