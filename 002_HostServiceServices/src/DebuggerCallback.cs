@@ -266,12 +266,11 @@ namespace HostService.Services
         }
 
         /// <summary>
-        /// This passes the text to writeOutput exactly as OutputString does. No line terminator is
-        /// appended here, so any line ending is left to the delegate.
+        /// This passes the text to writeOutput as OutputString does, followed by a line terminator.
         /// </summary>
         public void OutputStringLine(string output)
         {
-            writeOutput(output);
+            writeOutput(output + Environment.NewLine);
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace HostService.Tests
                 callback.writeOutput = written.Add;
                 callback.OutputString("out");
                 callback.OutputStringLine("line");
-                Assert.Equal(new[] { "out", "line" }, written);
+                Assert.Equal(new[] { "out", "line" + System.Environment.NewLine }, written);
                 Assert.Single(editor.Received);
             }
         }
