@@ -159,6 +159,10 @@ namespace PowerShellToolsPro.Commands
             if (cmd != null)
             {
                 cmd.Enabled = visible;
+                if (cmd.Text.EndsWith(" (Pro)"))
+                {
+                    cmd.Text = cmd.Text.Substring(0, cmd.Text.Length - " (Pro)".Length);
+                }
                 if (cmd.Enabled == false)
                 {
                     cmd.Text = cmd.Text + " (Pro)";
