@@ -131,11 +131,11 @@ namespace PowerShellToolsPro.Commands
                 
                 // Adding through the script item's own ProjectItems nests the designer file
                 // beneath the script in the project tree.
-                ProjectItem designerItem = item.ProjectItems.AddFromFile(designerPath);
+                item.ProjectItems.AddFromFile(designerPath);
 
                 selectedItem.Project.Save("");
                 
-                item.Open("{7651A702-06E5-11D1-8EBD-00A0C90F26EA}").Activate();
+                item.Open(EnvDTE.Constants.vsViewKindDesigner).Activate();
             }
             else
             {
