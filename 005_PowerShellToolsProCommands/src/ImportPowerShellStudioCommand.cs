@@ -30,14 +30,13 @@ namespace PowerShellToolsPro.Commands
 
         public virtual void Execute(object sender, EventArgs args)
         {
-            ExecuteAsync();
+            ImportForm();
         }
 
         /// <summary>
-        /// Despite its name this runs synchronously on the calling thread, which the file dialog
-        /// and message boxes need.
+        /// Runs synchronously on the calling thread, which the file dialog and message boxes need.
         /// </summary>
-        public void ExecuteAsync()
+        public void ImportForm()
         {
             OpenFileDialog fileDialog = new OpenFileDialog();
 
